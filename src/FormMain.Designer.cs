@@ -175,6 +175,7 @@ namespace InstallQuateRio
             this.btnAtras.TextAlignment = System.Drawing.StringAlignment.Center;
             this.btnAtras.TextOffset = new System.Drawing.Point(0, 0);
             this.btnAtras.Visible = false;
+            this.btnAtras.Click += new System.EventHandler(this.btnAtras_Click);
             // 
             // btnFinalizar
             // 

@@ -43,6 +43,7 @@ namespace InstallQuateRio
                 case 1:
                     form = new FormContainer1();
                     btnAtras.Visible = false;
+                    btnSiguiente.Enabled = true;
                     break;
 
                 case 2:
@@ -93,6 +94,15 @@ namespace InstallQuateRio
             if (currentStep < 3)
             {
                 currentStep++;
+                LoadFormByStep(currentStep);
+            }
+        }
+
+        private void btnAtras_Click(object sender, EventArgs e)
+        {
+            if (currentStep > 1)
+            {
+                currentStep--;
                 LoadFormByStep(currentStep);
             }
         }

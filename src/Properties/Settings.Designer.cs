@@ -12,5 +12,14 @@ namespace InstallQuateRio.Properties {
                     return defaultInstance;
                 }
             }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://drive.google.com/uc?export=download&id=YOUR_CONFIG_FILE_ID")]
+        public string ConfigUrl {
+            get {
+                return ((string)(this["ConfigUrl"]));
+            }
+        }
     }
 }

@@ -16,8 +16,7 @@ namespace InstallQuateRio.Services
 
         public async Task ObtainMainAsync()
         {
-            string fileId = "YOUR_CONFIG_FILE_ID";
-            string url = $"https://drive.google.com/uc?export=download&id={fileId}";
+            string url = Properties.Settings.Default.ConfigUrl;
 
             using (HttpClient client = new HttpClient())
             {
