@@ -125,6 +125,7 @@ namespace InstallQuateRio
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error
                 );
+                this.Enabled = true; // Mono ignores Close() on a disabled form.
                 Close();
             }
             finally
@@ -137,11 +138,13 @@ namespace InstallQuateRio
         public void DetenerYEliminarServicio()
         {
             string nombreServicio = "ServiceStaterafra";
+            ServiceController[] servicios = new ServiceController[0];
+            Process process = null;
 
             try
             {
-                var servicio = ServiceController
-                    .GetServices()
+                servicios = ServiceController.GetServices();
+                var servicio = servicios
                     .FirstOrDefault(s => s.ServiceName.Equals(nombreServicio, StringComparison.OrdinalIgnoreCase));
 
                 if (servicio == null)
@@ -154,7 +157,7 @@ namespace InstallQuateRio
                     servicio.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(10));
                 }
 
-                Process process = new Process();
+                process = new Process();
                 process.StartInfo.FileName = "sc.exe";
                 process.StartInfo.Arguments = $"delete \"{nombreServicio}\"";
                 process.StartInfo.Verb = "runas";
@@ -174,6 +177,12 @@ namespace InstallQuateRio
             catch (Exception)
             {
 
+            }
+            finally
+            {
+                process?.Dispose();
+                foreach (ServiceController s in servicios)
+                    s.Dispose();
             }
         }
 

@@ -35,6 +35,7 @@ namespace InstallQuateRio.Services
                 catch (Exception ex)
                 {
                     Console.WriteLine("Error: " + ex.Message);
+                    throw;
                 }
             }
         }

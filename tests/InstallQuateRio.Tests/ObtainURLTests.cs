@@ -1,7 +1,6 @@
 using InstallQuateRio.Properties;
 using InstallQuateRio.Services;
 using System;
-using System.IO;
 using System.Text;
 using System.Threading.Tasks;
 using Xunit;
@@ -30,26 +29,17 @@ namespace InstallQuateRio.Tests
         }
 
         [Fact]
-        public async Task ObtainMainAsync_WithTheServerDown_PrintsTheErrorAndSetsNothing()
+        public async Task ObtainMainAsync_OfANullConfig_ThrowsAndSetsNothing()
         {
-            LocalServer server = new LocalServer();
-            server.Dispose();
-            Settings.Default["ConfigUrl"] = server.Url + "config.json";
             StaticClass.version = null;
-            TextWriter console = Console.Out;
-            StringWriter output = new StringWriter();
-            Console.SetOut(output);
+            using (LocalServer server = new LocalServer())
+            {
+                server.Files["config.json"] = Encoding.UTF8.GetBytes("null");
+                Settings.Default["ConfigUrl"] = server.Url + "config.json";
 
-            try
-            {
-                await ObtainURL.Instance.ObtainMainAsync();
-            }
-            finally
-            {
-                Console.SetOut(console);
+                await Assert.ThrowsAsync<NullReferenceException>(() => ObtainURL.Instance.ObtainMainAsync());
             }
 
-            Assert.StartsWith("Error: ", output.ToString());
             Assert.Null(StaticClass.version);
         }
     }

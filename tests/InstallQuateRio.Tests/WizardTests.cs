@@ -117,6 +117,19 @@ namespace InstallQuateRio.Tests
             form.Dispose();
         }
 
+        [Fact]
+        public void Start_WithTheServerDown_ShowsTheErrorAndCloses()
+        {
+            server.Dispose();
+            Settings.Default["ConfigUrl"] = server.Url + "config.json";
+            FormMain form = new FormMain();
+            form.Show();
+            PumpUntil(() => shown != null);
+
+            Assert.StartsWith("Error al obtener configuración", shown);
+            PumpUntil(() => form.IsDisposed);
+        }
+
         private FormMain StartWizard(string package)
         {
             server.Files["logo.png"] = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logo.png"));
