@@ -188,8 +188,8 @@ namespace InstallQuateRio
 
         public void EjecutarQuateRio()
         {
-            string vendorFolder = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86);
-            string exePath = Path.Combine(vendorFolder, "QuateRio", "QuateRio.exe");
+            string programFilesFolder = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86);
+            string exePath = Path.Combine(programFilesFolder, "QuateRio", "QuateRio.exe");
 
             try
             {

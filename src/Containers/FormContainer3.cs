@@ -18,8 +18,8 @@ namespace InstallQuateRio.Containers
 
         private async void FormContainer3_Load(object sender, EventArgs e)
         {
-            string vendorFolder = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86);
-            string installFolder = Path.Combine(vendorFolder, "QuateRio");
+            string programFilesFolder = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86);
+            string installFolder = Path.Combine(programFilesFolder, "QuateRio");
             string zipPath = Path.GetTempFileName();
 
             try
